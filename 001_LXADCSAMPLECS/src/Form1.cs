@@ -7,6 +7,8 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using LXDAC_SAMPLE_CS;
+using utl = LXDAC_SAMPLE_CS.ErrorMessages;
 
 namespace LXADC_SAMPLE_CS
 {
@@ -1502,7 +1504,7 @@ namespace LXADC_SAMPLE_CS
 
 			st = "入力スキャン速度の設定・・・\r\n";
 			st += "　関数呼び出し：ret = Lx_1816_AD_Set_ScanSpeed(IP_Adrs, speed)\r\n";
-			int ret = lm.AD_Set_ScanSpeed(IP_Adr, speed);
+			int ret = lm.AD_Set_ScanInterval(IP_Adr, speed);
 			if (ret < 0)
 				st += "　設定失敗：" + utl.RetMess(ret) + "\r\n";
 			else

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using LXDAC_SAMPLE_CS;
 
 namespace LXDIO_SAMPLE_CS
 {
