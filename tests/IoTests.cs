@@ -25,13 +25,19 @@ namespace LxSamples.Tests
 				w.Click("bt_in");
 				Assert.Equal(Color.Red, w.Colour("l_in"));
 
-				w.Click("bt_do_on");
-				w.Click("bt_get_do");
-				Assert.Equal(Color.Red, w.Colour("l_out"));
-				w.Click("bt_do_off");
-				w.Click("bt_get_do");
-				Assert.Equal(Color.Green, w.Colour("l_out"));
+				SwitchOutput(w);
 			}
+		}
+
+		/// <summary>ON then read shows red, OFF then read green.</summary>
+		static void SwitchOutput(Window w)
+		{
+			w.Click("bt_do_on");
+			w.Click("bt_get_do");
+			Assert.Equal(Color.Red, w.Colour("l_out"));
+			w.Click("bt_do_off");
+			w.Click("bt_get_do");
+			Assert.Equal(Color.Green, w.Colour("l_out"));
 		}
 
 		[Fact]
@@ -55,12 +61,7 @@ namespace LxSamples.Tests
 			{
 				Window.Boards(w.Text("tx_Mac") + " 127.0.20.7 FW 0");
 				w.Connect();
-				w.Click("bt_do_on");
-				w.Click("bt_get_do");
-				Assert.Equal(Color.Red, w.Colour("l_out"));
-				w.Click("bt_do_off");
-				w.Click("bt_get_do");
-				Assert.Equal(Color.Green, w.Colour("l_out"));
+				SwitchOutput(w);
 
 				w.Type("tx_ip_adr", "…不明…");
 				Assert.Contains("出力制御失敗：-101：指定したIPアドレスのLXデバイスに接続できない", w.LogAfter(() => w.Click("bt_do_on")));
