@@ -18,7 +18,7 @@ typedef struct {
 	char mac[64], ip[64], firm[64];
 	int di, do_data;
 	double mv[AD_CH];
-	int ad_range, ad_code, ad_interval, ad_sampling;
+	int ad_range, ad_code, ad_interval, ad_ch_interval, ad_sampling;
 	short da[DA_CH];
 	int da_code;
 } board_t;
@@ -180,6 +180,14 @@ int Lx_1816_AD_Set_ScanInterval(const char *ip, int interval)
 	BOARD(b, ip)
 	if (interval < 1 || interval > 655350) return -1005;
 	b->ad_interval = interval;
+	return 0;
+}
+
+int Lx_1816_AD_Set_ChannelInterval(const char *ip, int interval)
+{
+	BOARD(b, ip)
+	if (interval < 0 || interval > 655350) return -1005;
+	b->ad_ch_interval = interval;
 	return 0;
 }
 

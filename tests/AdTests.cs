@@ -66,6 +66,17 @@ namespace LxSamples.Tests
 		}
 
 		[Fact]
+		public void ChannelIntervalHasNoButtonButTheLibraryClassSetsIt()
+		{
+			Window.Boards("00-20-4A-8A-28-D9 127.0.20.6 FW 0");
+			dynamic lm = System.Activator.CreateInstance(typeof(LXADC_SAMPLE_CS.Form1).Assembly.GetType("LXDAC_SAMPLE_CS.lx_main_class"));
+			Assert.Equal(0, lm.Open());
+			Assert.Equal(0, lm.AD_Set_ChannelInterval("127.0.20.6", 0));
+			Assert.Equal(-1005, lm.AD_Set_ChannelInterval("127.0.20.6", 655351));
+			lm.Close();
+		}
+
+		[Fact]
 		public void SingleChannelRead()
 		{
 			using (var w = Open("1000 -2500 12000 -12000 5 10 15"))
