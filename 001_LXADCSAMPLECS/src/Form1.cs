@@ -1498,13 +1498,13 @@ namespace LXADC_SAMPLE_CS
 		{
 			string st;
 			string IP_Adr = tx_ip_adr.Text;
-			// int.Parse throws on empty or non-numeric text, so this handler runs only with a
-			// whole number in the box.
-			int speed = int.Parse(tx_scanspeed.Text);
+			// Empty or non-numeric text is reported as -1005 (input out of range or invalid)
+			// without calling the library.
+			int speed;
 
 			st = "入力スキャン速度の設定・・・\r\n";
 			st += "　関数呼び出し：ret = Lx_1816_AD_Set_ScanSpeed(IP_Adrs, speed)\r\n";
-			int ret = lm.AD_Set_ScanInterval(IP_Adr, speed);
+			int ret = int.TryParse(tx_scanspeed.Text, out speed) ? lm.AD_Set_ScanInterval(IP_Adr, speed) : -1005;
 			if (ret < 0)
 				st += "　設定失敗：" + utl.RetMess(ret) + "\r\n";
 			else
@@ -1519,11 +1519,11 @@ namespace LXADC_SAMPLE_CS
 			string st;
 			string IP_Adr = tx_ip_adr.Text;
 			// The same parsing rule applies to the averaging count.
-			int num = int.Parse(tx_numofSample.Text);
+			int num;
 
 			st = "平均数の設定・・・\r\n";
 			st += "　関数呼び出し：ret = Lx_1816_AD_Set_NumOfSampling(IpAdrs, AveNum)\r\n";
-			int ret = lm.AD_Set_NumOfSampling(IP_Adr, num);
+			int ret = int.TryParse(tx_numofSample.Text, out num) ? lm.AD_Set_NumOfSampling(IP_Adr, num) : -1005;
 			if (ret < 0)
 				st += "　設定失敗：" + utl.RetMess(ret) + "\r\n";
 			else
