@@ -1169,6 +1169,7 @@ namespace LXADC_SAMPLE_CS
 			p.StartInfo.FileName = "notepad.exe";				// メモ帳を起動する
 			p.StartInfo.Arguments = "LX-1xxx_Func.txt";			// 引数
 			p.Start();
+			p.Dispose();
 		}
 
 		private void menuItem2_Click(object sender, System.EventArgs e)
@@ -1178,6 +1179,7 @@ namespace LXADC_SAMPLE_CS
 			p.StartInfo.FileName = "notepad.exe";				// メモ帳を起動する
 			p.StartInfo.Arguments = "LX-1xxx_ErrorCode.txt";		// 引数
 			p.Start();
+			p.Dispose();
 		}
 
 		/************************************
@@ -1685,8 +1687,9 @@ namespace LXADC_SAMPLE_CS
 			Addlog(st);
 
 			// Each block updates a row only if ch reaches that channel, so the rows above ch keep
-			// their old values. If the read failed, the rows up to ch are still overwritten with
-			// the zeros the buffer was created with.
+			// their old values. If the read failed, every row keeps its old values.
+			if (ret < 0)
+				return;
 			if (ch > 0)
 			{
 				tx_ad_disp_hex_0.Text = buf[0].ToString("X");

@@ -953,6 +953,7 @@ namespace LXDAC_SAMPLE_CS
          nw.StartInfo.FileName = "notepad.exe";
          nw.StartInfo.Arguments = "LX-1xxx_Func.txt";
          nw.Start();
+         nw.Dispose();
       }
 
       private void menuItem2_Click(object sender, System.EventArgs e)
@@ -963,6 +964,7 @@ namespace LXDAC_SAMPLE_CS
          nw.StartInfo.FileName = "notepad.exe";
          nw.StartInfo.Arguments = "LX-1xxx_ErrorCode.txt";
          nw.Start();
+         nw.Dispose();
       }
 
 
@@ -1267,11 +1269,12 @@ namespace LXDAC_SAMPLE_CS
       }
 
       //----------
-      private void daout(int ch, short daval)
+      private void daout(int ch, string given_str_val)
       {
          //変数宣言
          int ret;
          string s, adr;
+         short daval;
 
          adr = tx_ip_adr.Text;
 
@@ -1281,7 +1284,9 @@ namespace LXDAC_SAMPLE_CS
          s += "　関数呼び出し：　関数呼び出し：ret = Lx_1412_DA_Set(IP_Adrs, CH, DaVal)\r\n";
 
          //クラスのメソッドの呼び出し
-         ret = lm.DA_Set(adr, ch, daval);
+         // Empty, non-numeric or out-of-range text (outside -32768..32767) is reported as -1005
+         // (input out of range or invalid) and nothing is written.
+         ret = Int16.TryParse(given_str_val, out daval) ? lm.DA_Set(adr, ch, daval) : -1005;
 
          if (ret < 0)                 //error
             s += "　出力失敗：" + ErrorMessages.RetMess(ret) + "\r\n";
@@ -1293,26 +1298,25 @@ namespace LXDAC_SAMPLE_CS
       //
       private void bt_da_set_0_Click(object sender, System.EventArgs e)
       {
-         // Channels are numbered from 1 in these calls. The text is parsed here as a 16-bit signed
-         // value, so input outside -32768..32767 throws before daout runs.
-         daout(1, Int16.Parse(tx_da_disp_dec_0.Text));
+         // Channels are numbered from 1 in these calls.
+         daout(1, tx_da_disp_dec_0.Text);
 
       }
 
       private void bt_da_set_1_Click(object sender, System.EventArgs e)
       {
-         daout(2, Int16.Parse(tx_da_disp_dec_1.Text));
+         daout(2, tx_da_disp_dec_1.Text);
       }
 
       private void bt_da_set_2_Click(object sender, System.EventArgs e)
       {
-         daout(3, Int16.Parse( tx_da_disp_dec_2.Text));
+         daout(3, tx_da_disp_dec_2.Text);
 
       }
 
       private void bt_da_set_3_Click(object sender, System.EventArgs e)
       {
-         daout(4, Int16.Parse(tx_da_disp_dec_3.Text));
+         daout(4, tx_da_disp_dec_3.Text);
 
       }
 
@@ -1329,21 +1333,19 @@ namespace LXDAC_SAMPLE_CS
 
          adr = tx_ip_adr.Text;
 
-			// Int16.Parse throws on empty, non-numeric or out-of-range text (outside
-			// -32768..32767), and nothing here catches it, so one bad box aborts the whole call
-			// before anything is sent.
-			daval[ 0 ] = Int16.Parse( given_str_val1 );
-			// All four boxes are parsed even when fewer channels are written, so a bad value in an
-			// unused box still stops the write.
-			daval[ 1 ] = Int16.Parse( given_str_val2 );
-			daval[ 2 ] = Int16.Parse( given_str_val3 );
-			daval[ 3 ] = Int16.Parse( given_str_val4 );
+			// Empty, non-numeric or out-of-range text (outside -32768..32767) in the box of a
+			// channel that is written is reported as -1005 and nothing is sent.
+			bool valid = Int16.TryParse( given_str_val1, out daval[ 0 ] );
+			// Only the boxes of the channels written are parsed; the others are not looked at.
+			valid &= num_ch < 2 || Int16.TryParse( given_str_val2, out daval[ 1 ] );
+			valid &= num_ch < 3 || Int16.TryParse( given_str_val3, out daval[ 2 ] );
+			valid &= num_ch < 4 || Int16.TryParse( given_str_val4, out daval[ 3 ] );
 
 			s = "Ｄ／Ａ出力 複数ＣＨ・・・\r\n";
          s += "　関数呼び出し：ret = Lx_1412_DA_Set_MultiChannel(IP_Adrs, CH, Da_Val[])\r\n";
 
          //クラスのメソッドの呼び出し
-         ret = lm.DA_Set_MultiChannel(adr, num_ch, ref daval);
+         ret = valid ? lm.DA_Set_MultiChannel(adr, num_ch, ref daval) : -1005;
 
          if (ret < 0)                 //error
             s += "　出力失敗：" + ErrorMessages.RetMess(ret) + "\r\n";
@@ -1382,7 +1384,7 @@ namespace LXDAC_SAMPLE_CS
       }
 
       //----------
-      private short daget(int ch)
+      private short? daget(int ch)
       {
          //変数宣言
          int ret;
@@ -1404,38 +1406,41 @@ namespace LXDAC_SAMPLE_CS
             s += "　読み取り成功：" + daval.ToString() + "\r\n";
 
          Addlog(s);                    //ログ出力
-         // On failure daval is still returned, holding whatever it had after the call, and the
-         // caller shows it in the read-back box without any error mark.
-         return daval;
+         // On failure no value is returned, and the caller leaves the read-back box as it was.
+         return ret < 0 ? (short?)null : daval;
       }
       //
       private void bt_da_get_0_Click(object sender, System.EventArgs e)
       {
-         short dget;
+         short? dget;
          dget = daget(1);
-         tx_da_disp_dec_4.Text = dget.ToString();
+         if (dget != null)
+            tx_da_disp_dec_4.Text = dget.ToString();
 
       }
 
       private void bt_da_get_1_Click(object sender, System.EventArgs e)
       {
-         short dget;
+         short? dget;
          dget = daget(2);
-         tx_da_disp_dec_5.Text = dget.ToString();
+         if (dget != null)
+            tx_da_disp_dec_5.Text = dget.ToString();
       }
 
       private void bt_da_get_2_Click(object sender, System.EventArgs e)
       {
-         short dget;
+         short? dget;
          dget = daget(3);
-         tx_da_disp_dec_6.Text = dget.ToString();
+         if (dget != null)
+            tx_da_disp_dec_6.Text = dget.ToString();
       }
 
       private void bt_da_get_3_Click(object sender, System.EventArgs e)
       {
-         short dget;
+         short? dget;
          dget = daget(4);
-         tx_da_disp_dec_7.Text = dget.ToString();
+         if (dget != null)
+            tx_da_disp_dec_7.Text = dget.ToString();
       }
 
       //
@@ -1445,8 +1450,7 @@ namespace LXDAC_SAMPLE_CS
          //変数宣言
          int ret;
          string s, adr;
-         // Entries left at zero stay zero for channels beyond num_ch, unless the call writes past
-         // them, and every entry is copied to the boxes below.
+         // Only the first num_ch entries are filled by the call and copied to the boxes below.
          short[] daval = new short[4] { 0, 0, 0,0 };
 
 
@@ -1470,12 +1474,17 @@ namespace LXDAC_SAMPLE_CS
 
          Addlog(s);                    //ログ出力
 
-         // All four read-back boxes are filled even when fewer channels were read or the read
-         // failed, so boxes for unread channels show 0.
+         // Only the boxes of the channels read are filled; the others, and all of them when the
+         // read failed, keep their earlier readings.
+         if (ret < 0)
+            return;
          tx_da_disp_dec_4.Text = daval[0].ToString();
-         tx_da_disp_dec_5.Text = daval[1].ToString();
-         tx_da_disp_dec_6.Text = daval[2].ToString();
-         tx_da_disp_dec_7.Text = daval[3].ToString();
+         if (num_ch > 1)
+            tx_da_disp_dec_5.Text = daval[1].ToString();
+         if (num_ch > 2)
+            tx_da_disp_dec_6.Text = daval[2].ToString();
+         if (num_ch > 3)
+            tx_da_disp_dec_7.Text = daval[3].ToString();
 
       }
       //

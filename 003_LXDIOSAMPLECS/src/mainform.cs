@@ -406,6 +406,7 @@ namespace LXDIO_SAMPLE_CS
 			p.StartInfo.FileName = "notepad.exe";
 			p.StartInfo.Arguments = "LX-1xxx_Func.txt";
 			p.Start();
+			p.Dispose();
 		}
 
 		private void menuItem2_Click(object sender, System.EventArgs e)
@@ -414,6 +415,7 @@ namespace LXDIO_SAMPLE_CS
 			p.StartInfo.FileName = "notepad.exe";
 			p.StartInfo.Arguments = "LX-1xxx_ErrorCode.txt";
 			p.Start();
+			p.Dispose();
 		}
 
 		private void bt_open_Click(object sender, System.EventArgs e)
